@@ -1,0 +1,31 @@
+namespace Zenritix.Entities
+{
+    /// <summary>
+    /// Question record for mega quizzes, with the same shape as QuestionExam.
+    /// </summary>
+    public class QuestionMega
+    {
+        public long QuestionId { get; set; }
+        public long SubjectId { get; set; }
+        public int SrNo { get; set; }
+        public int IsImage { get; set; }
+        public string ImageURL { get; set; }
+        public string QuestionText { get; set; }
+        public string Option1 { get; set; }
+        public string Option2 { get; set; }
+        public string Option3 { get; set; }
+        public string Option4 { get; set; }
+        /// <summary>
+        /// Plain int; nothing here ties it to the four option fields.
+        /// </summary>
+        public int RightAnswer { get; set; }
+        public int IsActive { get; set; }
+        /// <summary>
+        /// Kept as a string, so its format is left to the caller.
+        /// </summary>
+        public string EndDate { get; set; }
+        public long CreatedBy { get; set; }
+        public long DeletedBy { get; set; }
+        public long UpdatedBy { get; set; }
+    }
+}
