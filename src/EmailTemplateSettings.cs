@@ -7,9 +7,6 @@ namespace Zenritix.Entities
 	/// </summary>
 	public class EmailTemplateSettings
 	{
-		public EmailTemplateSettings()
-		{
-		}
         public Int64 EmailTemplateId { get; set; }
 		public Int32 EmailTemplateType { get; set; }
 		public string ViewName { get; set; }
